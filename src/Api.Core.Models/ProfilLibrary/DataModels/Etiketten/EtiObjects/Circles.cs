@@ -1,0 +1,79 @@
+using System.Collections;
+
+namespace Api.Core.Models.Etiketten.EtiObjects
+{
+public class Circles
+    {
+        private readonly ArrayList _arrList;
+
+        public Circles()
+        {
+            _arrList = new ArrayList();
+        }
+
+        public int Count => _arrList.Count;
+
+        public Rectangle Add()
+        {
+            var c = new Rectangle();
+            _arrList.Add(c);
+            return c;
+        }
+
+        public Circle Add(double x, double y, double ang, double rad1, double rad2, double lineWidth, bool filled)
+        {
+            var c = new Circle {
+                X = x,
+                Y = y,
+                Angle = ang,
+                Radius1 = rad1,
+                Radius2 = rad2,
+                LineWidth = lineWidth,
+                Filled = filled
+            };
+            _arrList.Add(c);
+            return c;
+        }
+
+        public Circle Add(double x, double y, double ang, double rad1, double rad2, double lineWidth)
+        {
+            var c = new Circle {
+                X = x,
+                Y = y,
+                Angle = ang,
+                Radius1 = rad1,
+                Radius2 = rad2,
+                LineWidth = lineWidth
+            };
+            _arrList.Add(c);
+            return c;
+        }
+
+        public Circle Item(int index)
+        {
+            return (Circle)_arrList[index];
+        }
+    }
+
+    public class Circle
+    {
+        public double X { get; set; }
+
+        public double Y { get; set; }
+
+        public double Angle { get; set; }
+
+        public double Radius1 { get; set; }
+
+        public double Radius2 { get; set; }
+
+        public double LineWidth { get; set; }
+
+        public bool Filled { get; set; }
+
+        public Circle()
+        {
+            LineWidth = 0.3;
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System.Collections;
+
+namespace Api.Core.Models.Etiketten.EtiObjects
+{
+    public class Rectangles
+    {
+        private readonly ArrayList _aList;
+
+        public Rectangles()
+        {
+            _aList = new ArrayList();
+        }
+
+        public int Count => _aList.Count;
+
+        public Rectangle Add()
+        {
+            var l = new Rectangle();
+            _aList.Add(l);
+            return l;
+        }
+
+        public Rectangle Add(double x, double y, double ang, double width, double height, double lineWith)
+        {
+            var r = new Rectangle
+            {
+                X = x,
+                Y = y,
+                Width = width,
+                Height = height,
+                Angle = ang,
+                LineWith = lineWith
+            };
+
+            _aList.Add(r);
+            return r;
+        }
+
+        public Rectangle Add(double x,
+                             double y,
+                             double ang,
+                             double width,
+                             double height,
+                             double lineWith,
+                             bool filled)
+        {
+            var r = new Rectangle
+            {
+                X = x,
+                Y = y,
+                Width = width,
+                Height = height,
+                Angle = ang,
+                LineWith = lineWith,
+                Filled = filled
+            };
+
+            _aList.Add(r);
+            return r;
+        }
+
+        public Rectangle Item(int index)
+        {
+            return (Rectangle)_aList[index];
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Api.Core.Configuration
+{
+    public class AzureBlobOptions
+    {
+        public string ConnectionString { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Api.Core.Configuration
+{
+    public class AzureMapsOptions
+    {
+        public string SubscriptionKey { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Api.Core.Configuration
+{
+    public class BilderlisteJobOptions
+    {
+        public string Folder { get; set; }
+        public string BackupFolder { get; set; }
+        public string PdfFolder { get; set; }
+        public string Extension { get; set; }
+        public string ControlExtension { get; set; }
+        public string CronString { get; set; }
+
+        public string Pictures { get; set; }
+
+        public string PicturesAlt { get; set; }
+    }
+}

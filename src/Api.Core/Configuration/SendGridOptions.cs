@@ -1,0 +1,7 @@
+namespace Api.Core.Configuration
+{
+    public class SendGridOptions
+    {
+        public string ApiKey { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Api.Core.Configuration;
+
+public class V4RedisOptions : RedisOptions
+{
+
+}

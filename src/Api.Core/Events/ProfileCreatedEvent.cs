@@ -1,0 +1,20 @@
+namespace Api.Core.Events
+{
+    using ProfilLibStd;
+
+    public class ProfileCreatedEvent : DomainEvent
+    {
+        public RingProfil profile { get; set; } = new RingProfil();
+        public string ceatedFrom { get; set; }
+
+        public ProfileCreatedEvent()
+        {
+        }
+
+        public ProfileCreatedEvent(RingProfil profile, string ceatedFrom)
+        {
+            this.profile = profile;
+            this.ceatedFrom = ceatedFrom;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Api.Core.Extensions
+{
+    public interface IConverter<T>
+    {
+        T Value { get; }
+    }
+}

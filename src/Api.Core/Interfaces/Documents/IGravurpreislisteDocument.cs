@@ -1,0 +1,19 @@
+using Api.Core.Models.Documents;
+
+namespace Api.Core.Interfaces.Documents
+{
+    public interface IGravurpreislisteDocument
+    {
+        /// <summary>
+        /// Designs the document
+        /// </summary>
+        /// <param name="request">The request to serialize</param>
+        void Design(GravurpreisePdfRequest request);
+
+        /// <summary>
+        /// Serializes the document to a PDF file
+        /// </summary>
+        /// <param name="request">The request to serialize</param>
+        byte[] Export(GravurpreisePdfRequest request);
+    }
+}

@@ -1,0 +1,11 @@
+using System.Threading.Tasks;
+
+namespace Api.Core.Interfaces
+{
+    public interface IDatabaseSeeder
+    {
+        void Initialize();
+
+        Task InitializeAsync();
+    }
+}

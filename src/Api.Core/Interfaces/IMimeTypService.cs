@@ -1,0 +1,7 @@
+namespace Api.Core.Interfaces
+{
+    public interface IMimeTypService
+    {
+        string GetMimeTyp(string fileext);
+    }
+}

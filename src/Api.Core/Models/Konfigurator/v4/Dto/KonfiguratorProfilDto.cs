@@ -1,0 +1,102 @@
+using Api.Core.Enumerations;
+using System.Runtime.Serialization;
+using System.Text;
+
+namespace Api.Core.Models.Konfigurator.v4.Dto
+{
+    [DataContract]
+    public class KonfiguratorProfilDto
+    {
+        private Trapez _trapez;
+
+        [DataMember]
+        public int ProfilId { get; set; }
+        [DataMember]
+        public Profilform AussenForm { get; set; }
+        [DataMember]
+        public Profilform InnenForm { get; set; }
+        [DataMember]
+        public Trapez Trapez
+        {
+            get { return _trapez; }
+            set { SetTrapez(value); }
+        }
+        [DataMember]
+        public TerrasseType Terrasse { get; set; }
+        [DataMember]
+        public double R50 { get; set; }
+        [DataMember]
+        public double R51 { get; set; }
+        [DataMember]
+        public double R52 { get; set; }
+        [DataMember]
+        public double R60 { get; set; }
+        [DataMember]
+        public double R61 { get; set; }
+        [DataMember]
+        public double R40 { get; set; }
+        [DataMember]
+        public double R41 { get; set; }
+        [DataMember]
+        public double R20 { get; set; }
+        [DataMember]
+        public double P1 { get; set; }
+        [DataMember]
+        public double P2 { get; set; }
+        [DataMember]
+        public double P3 { get; set; }
+        [DataMember]
+        public double P4 { get; set; }
+        [DataMember]
+        public double P5 { get; set; }
+        [DataMember]
+        public double P6 { get; set; }
+        [DataMember]
+        public double P7 { get; set; }
+        [DataMember]
+        public double P8 { get; set; }
+        [DataMember]
+        public double StandartHoehe { get; set; }
+        [DataMember]
+        public double MindestHoehe { get; set; }
+        [DataMember]
+        public double MaxHoehe { get; set; }
+        [DataMember]
+        public double MaxCaratBrillant { get; set; }
+        [DataMember]
+        public double MaxCaratPrinzess { get; set; }
+        [DataMember]
+        public double MaxCaratBaguette { get; set; }
+        [DataMember]
+        public double MaxCaratBaguetteQuer { get; set; }
+        [DataMember]
+        public double MaxCaratHerz { get; set; }
+        [DataMember]
+        public int Sort { get; set; }
+        [DataMember]
+        public bool IsDefault { get; set; }
+
+        private void SetTrapez(Trapez value)
+        {
+            if(value == Trapez.Inside)
+            {
+                AussenForm = Profilform.Typ05;
+                InnenForm = Profilform.Typ04;
+            }
+            else if(value == Trapez.Outside)
+            {
+                AussenForm = Profilform.Typ04;
+                InnenForm = Profilform.Typ05;
+            }
+            _trapez = value;
+        }
+
+        public override string ToString()
+        {
+            var b = new StringBuilder();
+            b.AppendLine($"Form: Aussen = {AussenForm} Innen = {InnenForm}");
+            b.AppendLine($"R50 = {R50} R51 = {R51} R52 = {R52}");
+            return b.ToString();
+        }
+    }
+}

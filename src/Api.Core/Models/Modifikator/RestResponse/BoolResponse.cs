@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace Api.Core.Models.Modifikator.RestResponse
+{
+    [DataContract]
+    public class BoolResponse
+    {
+        [DataMember]
+        public bool Value { get; set; }
+    }
+}

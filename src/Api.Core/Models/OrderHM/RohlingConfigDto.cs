@@ -1,0 +1,20 @@
+using System.Runtime.Serialization;
+
+namespace Api.Core.Models.OrderHM
+{
+    [DataContract]
+    public class RohlingConfigDto
+    {
+        [DataMember]
+        public int Id { get; set; }
+
+        [DataMember]
+        public double Breite { get; set; }
+
+        [DataMember]
+        public double Hoehe { get; set; }
+
+        [DataMember]
+        public double Weite { get; set; }
+    }
+}

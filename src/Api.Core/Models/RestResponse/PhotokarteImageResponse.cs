@@ -1,0 +1,13 @@
+namespace Api.Core.Models.RestResponse
+{
+    [System.Runtime.Serialization.DataContract]
+    public class PhotokarteImageResponse
+    {
+        [System.Runtime.Serialization.DataMember]
+        public byte[] Image
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Api.Core.Models.RestResponse
+{
+    [System.Runtime.Serialization.DataContract]
+    public class UsystemPdfResponse : PdfResponse
+    {
+    }
+}

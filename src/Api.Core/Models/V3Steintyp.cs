@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace Api.Core.Models.V3
+{
+    [DataContract]
+    public class V3Steintyp
+    {
+        [DataMember] public int Id { get; set; }
+        [DataMember] public string Name { get; set; }
+    }
+}

@@ -1,0 +1,52 @@
+using Api.Core.Enumerations;
+using System.Runtime.Serialization;
+
+namespace Api.Core.Models.RestRequests.BestellungShop
+{
+    [DataContract]
+    public class Profil
+    {
+        [DataMember]
+        public Profilform Aussenform { get; set; }
+        [DataMember]
+        public Profilform Innenform { get; set; }
+        [DataMember]
+        public Trapez Trapez { get; set; }
+        [DataMember]
+        public TerrasseType Terrasse { get; set; }
+
+        [DataMember]
+        public double R50 { get; set; }
+        [DataMember]
+        public double R51 { get; set; }
+        [DataMember]
+        public double R52 { get; set; }
+        [DataMember]
+        public double R60 { get; set; }
+        [DataMember]
+        public double R40 { get; set; }
+        [DataMember]
+        public double R61 { get; set; }
+        [DataMember]
+        public double R41 { get; set; }
+        [DataMember]
+        public double R20 { get; set; }
+
+        [DataMember]
+        public double P1 { get; set; }
+        [DataMember]
+        public double P2 { get; set; }
+        [DataMember]
+        public double P3 { get; set; }
+        [DataMember]
+        public double P4 { get; set; }
+        [DataMember]
+        public double P5 { get; set; }
+        [DataMember]
+        public double P6 { get; set; }
+        [DataMember]
+        public double P7 { get; set; }
+        [DataMember]
+        public double P8 { get; set; }
+    }
+}

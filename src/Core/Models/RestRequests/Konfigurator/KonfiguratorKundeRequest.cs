@@ -1,0 +1,10 @@
+using System;
+
+namespace Api.Core.Models.RestRequests.Konfigurator
+{
+    [Serializable]
+    public class KonfiguratorKundeRequest
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Api.Core.Models.Konfigurator.v4.RestResponse
+{
+    public class KonfiguratorSteinResponse
+    {
+    }
+}
