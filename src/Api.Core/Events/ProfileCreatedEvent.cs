@@ -1,6 +1,6 @@
 namespace Api.Core.Events
 {
-    using ProfilLibStd;
+    using Api.Core.Models;
 
     public class ProfileCreatedEvent : DomainEvent
     {

@@ -5,7 +5,7 @@ using Api.Core.Models.RestRequests;
 using Api.Core.Models.RestResponse.Stammdaten;
 using Api.Core.Models.RestRequests.Stammaten;
 using System.Threading;
-using ProfilLibStd;
+using Api.Core.Models;
 
 namespace Api.Core.Interfaces
 {

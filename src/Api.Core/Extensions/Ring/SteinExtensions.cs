@@ -1,7 +1,6 @@
 namespace Api.Core.Extensions.RingExtensions
 {
     using System;
-    using ProfilLibStd;
 
     using Api.Core.Enumerations;
     using Api.Core.Models.RestRequests.BestellungShop;

@@ -6,7 +6,7 @@ namespace Api.Core.Interfaces.Documents
 {
     public interface IPhotokartenDocument
     {
-        Preisliste Preise {get;set;}
+        Models.Preisliste.Preisliste Preise {get;set;}
         Photokarte Photokarte { get; set; }
         PhotokartenPrintSettings PhotokartenPrintSettings { get; set; }
         List<PhotokarteData> PhotokarteData { get; set; }

@@ -1,4 +1,5 @@
 using Api.Core.Models.Documents;
+using Api.Core.Models.Stammdaten;
 using System.Threading.Tasks;
 
 namespace Api.Core.Interfaces.Documents

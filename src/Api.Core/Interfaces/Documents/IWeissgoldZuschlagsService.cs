@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Api.Core.Models.Documents;
+using Api.Core.Models.Stammdaten;
 
 namespace Api.Core.Interfaces.Documents
 {

@@ -1,4 +1,4 @@
-using ProfilLibStd;
+using Api.Core.Enumerations;
 using System.Runtime.Serialization;
 
 namespace Api.Core.Models.Stammdaten.dto

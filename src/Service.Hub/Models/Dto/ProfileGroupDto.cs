@@ -1,4 +1,4 @@
-using ProfilLibStd;
+using Api.Core.Enumerations;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

@@ -1,4 +1,5 @@
 using System;
+using Api.Core.Enumerations;
 using System.Runtime.Serialization;
 
 namespace Api.Core.Models.Log

@@ -1,3 +1,4 @@
+using Api.Core.Enumerations;
 using System.Runtime.Serialization;
 
 namespace Api.Core.Models.RestRequests.Preisliste {

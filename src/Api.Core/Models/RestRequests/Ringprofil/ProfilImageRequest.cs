@@ -5,14 +5,14 @@ using System;
 namespace Api.Core.Models.RestRequests.Ringprofil {
     [Serializable]
     public class ProfilImageRequest {
-        public ProfilLibStd.RingProfil RingProfil { get; set; }
+        public RingProfil RingProfil { get; set; }
         public ProfilImageType ImageType { get; set; }
         public ProfilImageCreateSettings Settings { get; set; }
     }
 
     [Serializable]
     public class SaveArtikelProfilRequest {
-        public ProfilLibStd.RingProfil RingProfil { get; set; }
+        public RingProfil RingProfil { get; set; }
         public int Mandant { get; set; }
         public string Artikelnummer { get; set; }
     }

@@ -5,6 +5,6 @@ namespace Api.Core.Interfaces.Stammdaten
 {
     public interface IPreisFactory
     {
-        Preisliste Create(int basisId);
+        Models.Preisliste.Preisliste Create(int basisId);
     }
 }

@@ -1,6 +1,4 @@
 using Api.Core.Enumerations;
-using Api.Core.Models.Modifikator.Dto.PdfGenerator;
-using Api.Core.Models.Modifikator.Dto.Shop;
 using Api.Core.Models.Modifikator.Dto.Varianten;
 using System.Collections.Generic;
 

@@ -64,4 +64,23 @@ namespace Api.Core.Models.Etiketten.EtiObjects
             return (Rectangle)_aList[index];
         }
     }
+
+    public class Rectangle
+    {
+        public double X { get; set; }
+
+        public double Y { get; set; }
+
+        public double Angle { get; set; }
+
+        public double Width { get; set; }
+
+        public double Height { get; set; }
+
+        public double LineWith { get; set; }
+
+        public bool Filled { get; set; }
+
+        public FilledPatternEnum Pattern { get; set; }
+    }
 }

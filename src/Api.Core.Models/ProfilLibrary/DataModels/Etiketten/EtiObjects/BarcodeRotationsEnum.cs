@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace Api.Core.Models.Etiketten.EtiObjects
+{
+    [DataContract]
+    public enum BarcodeRotationsEnum
+    {
+        [EnumMember]
+        DEGREES_0 = 0,
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace Api.Core.Enumerations
+{
+    [DataContract]
+    public enum FassTyp
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace Api.Core.Enumerations
+{
+    [DataContract]
+    public enum ScheibenTyp
+    {
+        [EnumMember]
+        Welle = 0,
+    }
+}

@@ -1,0 +1,6 @@
+namespace Api.Core.Events
+{
+    public interface IEvent
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace Api.Core.Models.Documents
+{
+    [DataContract]
+    public class TranslationItem
+    {
+    }
+}
