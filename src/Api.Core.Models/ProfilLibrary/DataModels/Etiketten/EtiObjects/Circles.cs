@@ -13,9 +13,9 @@ public class Circles
 
         public int Count => _arrList.Count;
 
-        public Rectangle Add()
+        public Circle Add()
         {
-            var c = new Rectangle();
+            var c = new Circle();
             _arrList.Add(c);
             return c;
         }
