@@ -41,5 +41,42 @@ namespace Api.Core.Tests
             Assert.Equal(expected, response.EtiString);
             Assert.Equal(Encoding.UTF8.GetBytes(expected), response.Data);
         }
+
+        [Fact]
+        public void PrintString_writes_the_variants_of_each_object_and_every_label()
+        {
+            var erstes = new Etikett { Anzahl = 1 };
+            var text = erstes.TextFields.Add();
+            text.TextRotation = 1; text.Height = 8; text.FontItalic = true; text.FontUnderline = true; text.Text = "Pt 600";
+            erstes.Barcodes.Add(1, 2, BarcodeRotationsEnum.DEGREES_0, "R100", BarcodeTypeEnum.Code39, 6, true).DrawLines = true;
+            erstes.Barcodes.Add(1, 9, BarcodeRotationsEnum.DEGREES_0, "0042", BarcodeTypeEnum.Code2of5i, 6, false);
+            var linie = erstes.Lines.Add(0, 0, 10, 90, 2);
+            linie.LineStart = LineEndEnum.rounded;
+            linie.LineEnd = LineEndEnum.rounded;
+            erstes.Rectangles.Add(0, 0, 0, 20, 10, 0.5, true);
+            erstes.Rectangles.Add(0, 0, 0, 20, 10, 0.5);
+            erstes.Circles.Add(5, 5, 0, 2, 2, 0.3, true);
+            var zweites = new Etikett { Anzahl = 3 };
+            var printer = new Printer { EtiWidth = 50, EtiHeight = 30, EtiGap = 3 };
+            printer.AddEtikett(erstes);
+            printer.AddEtikett(zweites);
+
+            var lines = printer.PrintString().Split(System.Environment.NewLine);
+
+            Assert.Equal(new[]
+            {
+                "m m", "J", "O R", "H 80,0,T,R0", "S l1;0,0,30,33,50",
+                "T 0,0,1,0,pt8,i,u;Pt 600",
+                "B 1,2,DEGREES_0,CODE39+BARS,6,.4,4;R100",
+                "B 1,9,DEGREES_0,2of5interleaved,6,.4,4;0042",
+                "G 0,0,90;L:10,2,r,r",
+                "G 0,0,0;R:20,10,0.5,10",
+                "G 0,0,0;R:20,10,0.5,0.5",
+                "G 5,5,0;C:2,2",
+                "A1", "",
+                "m m", "J", "O R", "H 80,0,T,R0", "S l1;0,0,30,33,50",
+                "A3", "", "",
+            }, lines);
+        }
     }
 }

@@ -18,6 +18,10 @@ namespace Api.Core.Models.RestRequests.Konfigurator
             AnzahlKerben = request.AnzahlKerben;
             Steine = request.Steine;
             Wellenring = request.Wellenring;
+            KonfiguratorId = request.KonfiguratorId;
+            KerbeId = request.KerbeId;
+            AnzahlPerlierungen = request.AnzahlPerlierungen;
+            Rhodiniert = request.Rhodiniert;
         }
 
         [DataMember]
