@@ -41,6 +41,7 @@ namespace Api.Core.Tests
             var andere = new List<ArtikelScheibeDto> { Disc(FarbeTyp.Silber, 2, OberflaecheTyp.Eismatt) };
 
             Assert.True(scheiben.HatOberflaechePoliert());
+            Assert.True(new List<ArtikelScheibeDto> { Disc(FarbeTyp.Weiss, 2, OberflaecheTyp.Sandmatt), Disc(FarbeTyp.Weiss, 1) }.HatOberflaechePoliert());
             Assert.True(scheiben.HatPtPd());
             Assert.True(scheiben.HatWeissHaselnuss());
             Assert.False(andere.HatOberflaechePoliert());

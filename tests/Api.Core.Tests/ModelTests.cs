@@ -1,7 +1,15 @@
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Xml.Linq;
+using Api.Core.Enumerations;
 using Api.Core.Models;
+using Api.Core.Models.Konfigurator.RestRequests;
+using Api.Core.Models.Modifikator.Dto;
+using Api.Core.Models.RestRequests;
+using Api.Core.Models.RestResponse.Stammdaten;
 using Api.Core.Models.RestResponse.Preisliste;
 using Api.Core.Models.Stammdaten;
 using Api.Core.Models.Usysteme;
@@ -75,6 +83,54 @@ namespace Api.Core.Tests
             katalog.Text30 = "Gold 585";
 
             Assert.Equal("Breite 4 mm" + System.Environment.NewLine + "Gold 585" + System.Environment.NewLine, katalog.ToString());
+            Assert.Equal("Pt 600" + System.Environment.NewLine, new BeschreibungsKatalog { Text05 = "Pt 600" }.ToString());
+        }
+
+        private static T RoundTrip<T>(T value)
+        {
+            var serializer = new DataContractSerializer(typeof(T));
+            using var stream = new MemoryStream();
+            serializer.WriteObject(stream, value);
+            stream.Position = 0;
+            return (T)serializer.ReadObject(stream);
+        }
+
+        [Fact]
+        public void Data_contracts_carry_every_field()
+        {
+            var debitor = RoundTrip(new DratavexDebitorEmailState(true) { Kundennummer = 4711, Feld01 = "Gold" });
+            var sonneMond = RoundTrip(new ArtikelSonneMondModel { Leg = 2, ArtikelnrSonne = "S1", ArtikelnrMond = "M1", ArtikelnrMorgen = "G1" });
+            var profil = RoundTrip(new ProfileGroupItemDto { FormAussen = Profilform.Typ04, FormInnen = Profilform.Typ04, P9 = 1.5, P10 = 2.5 });
+            var gewicht = RoundTrip(new AfsSimpleGewicht { AFS_MENGE = 1, AFS_GEWICHT = 4.2 });
+            var stream = new MemoryStream();
+            new DataContractSerializer(typeof(V3ConfiPrintRequest)).WriteObject(stream, new V3ConfiPrintRequest { Rings = new List<V3ConfiRing> { new V3ConfiRing { ProfilName = "P1" } } });
+            XNamespace ns = "https://service.example";
+
+            Assert.Equal((true, 4711, "Gold"), (debitor.EmailSended, debitor.Kundennummer, debitor.Feld01));
+            Assert.Equal((2, "S1", "M1", "G1"), (sonneMond.Leg, sonneMond.ArtikelnrSonne, sonneMond.ArtikelnrMond, sonneMond.ArtikelnrMorgen));
+            Assert.Equal((1.5, 2.5), (profil.P9, profil.P10));
+            Assert.Equal((1, 4.2), (gewicht.AFS_MENGE, gewicht.AFS_GEWICHT));
+            Assert.Equal("P1", XDocument.Parse(System.Text.Encoding.UTF8.GetString(stream.ToArray())).Descendants(ns + "V3ConfiRing").Single().Element(ns + "ProfilName")?.Value);
+        }
+
+        [Fact]
+        public void ArtikelPreisItem_copy_keeps_every_field_and_owns_its_lists()
+        {
+            var original = new ArtikelPreisItem
+            {
+                ArtikelNr = "R100", ArtikelNrClr = "R100C", Artikelgruppe = 12, Mandant = 1, PreisLgd = 310, PreisVsiEnhanced = 420,
+                Farbvorschlag = 3, IsTrauring = true, Carat = 0.25, LegSwitch = new List<int> { 2, 5 }, Usysteme = new List<string> { "U1" },
+            };
+
+            var kopie = new ArtikelPreisItem(original);
+            kopie.Usysteme.Add("U2");
+            kopie.LegSwitch.Add(7);
+
+            Assert.Equal(("R100", "R100C", 12, 1, 310.0, 420.0), (kopie.ArtikelNr, kopie.ArtikelNrClr, kopie.Artikelgruppe, kopie.Mandant, kopie.PreisLgd, kopie.PreisVsiEnhanced));
+            Assert.Equal((3, true, 0.25), (kopie.Farbvorschlag, kopie.IsTrauring, kopie.Carat));
+            Assert.Equal(new[] { "U1" }, original.Usysteme);
+            Assert.Equal(new[] { 2, 5 }, original.LegSwitch);
+            Assert.Equal(new[] { 2, 5, 7 }, kopie.LegSwitch);
         }
 
         [Fact]

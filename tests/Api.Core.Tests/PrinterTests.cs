@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Text;
 using Api.Core.Models.Etiketten;
 using Api.Core.Models.Etiketten.EtiObjects;
@@ -31,7 +32,7 @@ namespace Api.Core.Tests
                 "H 80,0,T,R0",
                 "S l1;1.5,2,30,33,50",
                 "T 5.5,10,0,3,pt12,b;Trauring",
-                "B 5,15,DEGREES_0,code128,8,.4,4;4711",
+                "B 5,15,0,code128,8,.4,4;4711",
                 "G 2,25,0;L:40,1,s,a",
                 "G 1,1,0;R:48.5,28,0.5,0.5[F:grid]",
                 "G 40,20,0;C:3,3,0.3",
@@ -67,8 +68,8 @@ namespace Api.Core.Tests
             {
                 "m m", "J", "O R", "H 80,0,T,R0", "S l1;0,0,30,33,50",
                 "T 0,0,1,0,pt8,i,u;Pt 600",
-                "B 1,2,DEGREES_0,CODE39+BARS,6,.4,4;R100",
-                "B 1,9,DEGREES_0,2of5interleaved,6,.4,4;0042",
+                "B 1,2,0,CODE39+BARS,6,.4,4;R100",
+                "B 1,9,0,2of5interleaved,6,.4,4;0042",
                 "G 0,0,90;L:10,2,r,r",
                 "G 0,0,0;R:20,10,0.5,10",
                 "G 0,0,0;R:20,10,0.5,0.5",
@@ -77,6 +78,37 @@ namespace Api.Core.Tests
                 "m m", "J", "O R", "H 80,0,T,R0", "S l1;0,0,30,33,50",
                 "A3", "", "",
             }, lines);
+        }
+
+        [Fact]
+        public void PrintString_writes_decimal_points_under_a_decimal_comma_culture()
+        {
+            var etikett = new Etikett { Anzahl = 1 };
+            var text = etikett.TextFields.Add();
+            text.Height = 10.5; text.Text = "Au 750";
+            etikett.Barcodes.Add(2.5, 3.5, BarcodeRotationsEnum.DEGREES_0, "R100", BarcodeTypeEnum.Code128, 6.5, false);
+            etikett.Lines.Add(0.5, 1.5, 40.5, 0, 0.3);
+            etikett.Rectangles.Add(1, 1, 0.5, 20, 10, 0.5);
+            var printer = new Printer { EtiWidth = 50.5, EtiHeight = 30.5, EtiGap = 2.5 };
+            printer.AddEtikett(etikett);
+            var kultur = CultureInfo.CurrentCulture;
+            var komma = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+            komma.NumberFormat.NumberDecimalSeparator = ",";
+            CultureInfo.CurrentCulture = komma;
+            try
+            {
+                var lines = printer.PrintString().Split(System.Environment.NewLine);
+
+                Assert.Equal("S l1;0,0,30.5,33,50.5", lines[4]);
+                Assert.Equal("T 0,0,0,0,pt10.5;Au 750", lines[5]);
+                Assert.Equal("B 2.5,3.5,0,code128,6.5,.4,4;R100", lines[6]);
+                Assert.Equal("G 0.5,1.5,0;L:40.5,0.3,s,s", lines[7]);
+                Assert.Equal("G 1,1,0.5;R:20,10,0.5,0.5", lines[8]);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = kultur;
+            }
         }
     }
 }

@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 
 namespace Api.Core.Models.Konfigurator.RestRequests
 {
-    [DataContract(Name = "https://service.example")]
+    [DataContract(Namespace = "https://service.example")]
     public class V3ConfiRing
     {
         [DataMember] public string ProfilName { get; set; }

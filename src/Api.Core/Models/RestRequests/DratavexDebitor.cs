@@ -92,12 +92,14 @@ namespace Api.Core.Models.RestRequests {
         }
 
         private bool _emailSended;
+        [DataMember]
         public bool EmailSended {
             get => _emailSended;
             set => SetProperty(ref _emailSended, value);
         }
 
         private int _kundennummer;
+        [DataMember]
         public int Kundennummer {
             get => _kundennummer;
             set => SetProperty(ref _kundennummer, value);

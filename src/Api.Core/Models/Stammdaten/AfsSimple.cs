@@ -20,6 +20,7 @@ namespace Api.Core.Models.Stammdaten
     [DataContract]
     public class AfsSimpleGewicht : AfsSimple
     {
+        [DataMember]
         public double AFS_GEWICHT { get; set; }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 
 namespace Api.Core.Models.Stammdaten
@@ -33,9 +34,18 @@ namespace Api.Core.Models.Stammdaten
             PreisTrauring = orgItem.PreisTrauring;
             QualitaetStandard = orgItem.QualitaetStandard;
             BildName = orgItem.BildName;
-            Usysteme = orgItem.Usysteme;
+            Usysteme = orgItem.Usysteme?.ToList();
             Ringhoehe = orgItem.Ringhoehe;
             Ringbreite = orgItem.Ringbreite;
+            ArtikelNrClr = orgItem.ArtikelNrClr;
+            Artikelgruppe = orgItem.Artikelgruppe;
+            Mandant = orgItem.Mandant;
+            PreisLgd = orgItem.PreisLgd;
+            PreisVsiEnhanced = orgItem.PreisVsiEnhanced;
+            Farbvorschlag = orgItem.Farbvorschlag;
+            IsTrauring = orgItem.IsTrauring;
+            Carat = orgItem.Carat;
+            LegSwitch = orgItem.LegSwitch?.ToList();
         }
 
         [DataMember]

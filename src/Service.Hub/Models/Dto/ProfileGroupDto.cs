@@ -64,6 +64,7 @@ namespace Api.Core.Models.Modifikator.Dto
         public double P8 { get; set; }
         [DataMember]
         public double P9 { get; set; }
+        [DataMember]
         public double P10 { get; set; }
         [DataMember]
         public double P11 { get; set; }

@@ -83,7 +83,7 @@ namespace Api.Core.Models.Etiketten
 
                 #region Setup Line to display the Printable Area
 
-                i.AppendLine("S l1;" + NpX.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + NpY.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + EtiHeight + "," + (EtiHeight + EtiGap) + "," + EtiWidth); //^L <Label Home>
+                i.AppendLine("S l1;" + NpX.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + NpY.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + EtiHeight.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + (EtiHeight + EtiGap).ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + EtiWidth.ToString(CultureInfo.InvariantCulture).Replace(",", ".")); //^L <Label Home>
 
                 #endregion
 
@@ -92,7 +92,7 @@ namespace Api.Core.Models.Etiketten
                 for (int loc_Indexyt = 0; loc_Indexyt <= phasin.TextFields.Count - 1; loc_Indexyt++)
                 {
                     var txt = phasin.TextFields.Item(loc_Indexyt);
-                    var str = "T " + txt.X.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + txt.Y.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + txt.TextRotation + "," + (int)txt.FontName + ",pt" + txt.Height;
+                    var str = "T " + txt.X.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + txt.Y.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + txt.TextRotation + "," + (int)txt.FontName + ",pt" + txt.Height.ToString(CultureInfo.InvariantCulture).Replace(",", ".");
 
                     if (txt.FontBold)
                         str += ",b";
@@ -110,7 +110,7 @@ namespace Api.Core.Models.Etiketten
                 for (int loc_Indexyt = 0; loc_Indexyt <= phasin.Barcodes.Count - 1; loc_Indexyt++)
                 {
                     var barCode = phasin.Barcodes.Item(loc_Indexyt);
-                    var str = "B " + barCode.X + "," + barCode.Y + "," + barCode.BarCodeRotation + ",";
+                    var str = "B " + barCode.X.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + barCode.Y.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + (int)barCode.BarCodeRotation + ",";
                     switch (barCode.BarCodeType)
                     {
                         case BarcodeTypeEnum.Code128:
@@ -126,7 +126,7 @@ namespace Api.Core.Models.Etiketten
 
                     if (barCode.DrawLines){str += "+BARS,";}else{str += ",";}
 
-                    str += barCode.Height + ",.4,4;";
+                    str += barCode.Height.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + ",.4,4;";
 
                     str += barCode.Text;
                     i.AppendLine(str);
@@ -140,8 +140,8 @@ namespace Api.Core.Models.Etiketten
                 for (loc_Indexyl = 0; loc_Indexyl <= phasin.Lines.Count - 1; loc_Indexyl++)
                 {
                     var l = phasin.Lines.Item(loc_Indexyl);
-                    var str = "G " + l.X + "," + l.Y + "," + l.Rotation + ";L:";
-                    str += l.Length + "," + l.Width + ",";
+                    var str = "G " + l.X.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + l.Y.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + l.Rotation.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + ";L:";
+                    str += l.Length.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + l.Width.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + ",";
                     switch (l.LineStart)
                     {
                         case LineEndEnum.arrowed:
@@ -177,7 +177,7 @@ namespace Api.Core.Models.Etiketten
                 for (int loc_Indexyt = 0; loc_Indexyt <= phasin.Rectangles.Count - 1; loc_Indexyt++)
                 {
                     var r = phasin.Rectangles.Item(loc_Indexyt);
-                    var str = "G " + r.X.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + r.Y.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + r.Angle + ";R:" + r.Width.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + r.Height.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + r.LineWith.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + ",";
+                    var str = "G " + r.X.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + r.Y.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + r.Angle.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + ";R:" + r.Width.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + r.Height.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + r.LineWith.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + ",";
                     if (r.Filled && r.Pattern == FilledPatternEnum.Solid)
                         str += r.Height.ToString(CultureInfo.InvariantCulture).Replace(",", ".");
                     else if (r.Filled && r.Pattern != FilledPatternEnum.Solid)

@@ -46,7 +46,7 @@ namespace Api.Core.Extensions.RingExtensions
 
         public static bool HatOberflaechePoliert(this List<ArtikelScheibeDto> scheiben)
         {
-            foreach (var s in scheiben.ToUnique())
+            foreach (var s in scheiben.ToUniqueOberflaeche())
             {
                 if (s.Oberflaeche == OberflaecheTyp.Poliert) return true;
             }
