@@ -1,71 +1,41 @@
 namespace Api.Core.Models.Preisliste
 {
-    public class Brillantring : RingBase
+    public class Trauring : RingBase
     {
-        /// <summary>
-        /// Preis "inkl-Fassung"
-        /// </summary>
-        public double PreisIfProperty { get; set; }
+        public Trauring()
+        {
+        }
 
-        /// <summary>
-        /// Steine "8x 1.0"
-        /// </summary>
-        public string SteineProperty { get; set; }
-
-        /// <summary>
-        /// Preis "weisser Stein"
-        /// </summary>
-        public double PreisWsiProperty { get; set; }
-
-        /// <summary>
-        /// Preis "Stein"
-        /// </summary>
-        public double PreisSiProperty { get; set; }
-
-        /// <summary>
-        /// Preis "verdeckter Stein"
-        /// </summary>
-        public double PreisVsiProperty { get; set; }
-
-        /// <summary>
-        /// Preis "nur Fassung"
-        /// </summary>
-        public double PreisFassungProperty { get; set; }
-
-        /// <summary>
-        /// Preis "Zirkonia"
-        /// </summary>
-        public double PreisZirkoniaProperty { get; set; }
-
-        /// <summary>
-        /// Preis "Farbstein"
-        /// </summary>
-        public double PreisFarbsteinProperty { get; set; }
-
-        public Brillantring(
-            string artikelNummer,
-            string legierung,
-            double preisIfProperty,
-            string steineProperty,
-            double preisWsiProperty,
-            double preisSiProperty,
-            double preisVsiProperty,
-            double preisFassungProperty,
-            double preisZirkoniaProperty,
-            double preisFarbsteinProperty)
+        public Trauring(string artikelNummer, string legierung, double preis1Property, double preis2Property, double preis3Property, double preis4Property, double preis5Property, double preis6Property, double preis7Property, double preis8Property)
         {
             ArtikelnummerProperty = artikelNummer;
             LegierungProperty = legierung;
-            SteineProperty = steineProperty;
-            PreisWsiProperty = preisWsiProperty;
-            PreisSiProperty = preisSiProperty;
-            PreisVsiProperty = preisVsiProperty;
-            PreisIfProperty = preisIfProperty;
-            PreisFassungProperty = preisFassungProperty;
-            PreisZirkoniaProperty = preisZirkoniaProperty;
-            PreisFarbsteinProperty = preisFarbsteinProperty;
+            Preis1Property = preis1Property;
+            Preis2Property = preis2Property;
+            Preis3Property = preis3Property;
+            Preis4Property = preis4Property;
+            Preis5Property = preis5Property;
+            Preis6Property = preis6Property;
+            Preis7Property = preis7Property;
+            Preis8Property = preis8Property;
         }
 
-        public Brillantring() { }
+        public double Preis1Property { get; set; }
+
+        public double Preis2Property { get; set; }
+
+        public double Preis3Property { get; set; }
+
+        public double Preis4Property { get; set; }
+
+        public double Preis5Property { get; set; }
+
+        public double Preis6Property { get; set; }
+
+        public double Preis7Property { get; set; }
+
+        public double Preis8Property { get; set; }
+
+        public int PSpalte { get; set; }
     }
 }
