@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Text;
 using Api.Core.Models.RestRequests.Etiketten;
 using Api.Core.Models.Etiketten.EtiObjects;
@@ -8,13 +9,13 @@ namespace Api.Core.Models.Etiketten
 {
     public class Printer
     {
-        private readonly System.Collections.ArrayList _etiList;
+        private readonly List<Etikett> _etiList;
 
         private readonly string _docName = "CAB Etikett";
 
         public Printer()
         {
-            _etiList = new System.Collections.ArrayList();
+            _etiList = new List<Etikett>();
         }
 
         public double NpX { get; set; }
@@ -48,7 +49,7 @@ namespace Api.Core.Models.Etiketten
 
         public EtikettenPrintResponse Print()
         {
-            var print = this.PrintString();
+            var print = PrintString();
             var data = Encoding.UTF8.GetBytes(print);
 
             return new EtikettenPrintResponse
@@ -60,22 +61,22 @@ namespace Api.Core.Models.Etiketten
 
         public string PrintString()
         {
-            var i = new StringBuilder();
+            var sb = new StringBuilder();
 
-            for (int index = 0; index <= this._etiList.Count - 1; index++)
+            for (int index = 0; index <= _etiList.Count - 1; index++)
             {
                 // Declarations
-                var phasin = (Etikett)_etiList[index];
+                var etikett = _etiList[index];
 
                 #region Doc
 
-                i.AppendLine("m m"); //Metric mode (mm)
+                sb.AppendLine("m m"); //Metric mode (mm)
 
-                i.AppendLine("J"); //Feed Label
+                sb.AppendLine("J"); //Feed Label
 
-                i.AppendLine("O R"); //Print Orientation
+                sb.AppendLine("O R"); //Print Orientation
 
-                i.AppendLine("H 80,0,T,R0"); //Thermal heat control
+                sb.AppendLine("H 80,0,T,R0"); //Thermal heat control
 
                 #endregion
 
@@ -83,16 +84,16 @@ namespace Api.Core.Models.Etiketten
 
                 #region Setup Line to display the Printable Area
 
-                i.AppendLine("S l1;" + NpX.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + NpY.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + EtiHeight.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + (EtiHeight + EtiGap).ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + EtiWidth.ToString(CultureInfo.InvariantCulture).Replace(",", ".")); //^L <Label Home>
+                sb.AppendLine("S l1;" + NpX.ToString(CultureInfo.InvariantCulture) + "," + NpY.ToString(CultureInfo.InvariantCulture) + "," + EtiHeight.ToString(CultureInfo.InvariantCulture) + "," + (EtiHeight + EtiGap).ToString(CultureInfo.InvariantCulture) + "," + EtiWidth.ToString(CultureInfo.InvariantCulture)); //^L <Label Home>
 
                 #endregion
 
                 #region add Text (1)
 
-                for (int loc_Indexyt = 0; loc_Indexyt <= phasin.TextFields.Count - 1; loc_Indexyt++)
+                for (int j = 0; j <= etikett.TextFields.Count - 1; j++)
                 {
-                    var txt = phasin.TextFields.Item(loc_Indexyt);
-                    var str = "T " + txt.X.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + txt.Y.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + txt.TextRotation + "," + (int)txt.FontName + ",pt" + txt.Height.ToString(CultureInfo.InvariantCulture).Replace(",", ".");
+                    var txt = etikett.TextFields.Item(j);
+                    var str = "T " + txt.X.ToString(CultureInfo.InvariantCulture) + "," + txt.Y.ToString(CultureInfo.InvariantCulture) + "," + txt.TextRotation + "," + txt.FontName + ",pt" + txt.Height.ToString(CultureInfo.InvariantCulture);
 
                     if (txt.FontBold)
                         str += ",b";
@@ -101,16 +102,16 @@ namespace Api.Core.Models.Etiketten
                     if (txt.FontUnderline)
                         str += ",u";
                     str += ";" + txt.Text;
-                    i.AppendLine(str);
+                    sb.AppendLine(str);
                 }
 
                 #endregion
 
                 #region add Barcode
-                for (int loc_Indexyt = 0; loc_Indexyt <= phasin.Barcodes.Count - 1; loc_Indexyt++)
+                for (int j = 0; j <= etikett.Barcodes.Count - 1; j++)
                 {
-                    var barCode = phasin.Barcodes.Item(loc_Indexyt);
-                    var str = "B " + barCode.X.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + barCode.Y.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + (int)barCode.BarCodeRotation + ",";
+                    var barCode = etikett.Barcodes.Item(j);
+                    var str = "B " + barCode.X.ToString(CultureInfo.InvariantCulture) + "," + barCode.Y.ToString(CultureInfo.InvariantCulture) + "," + (int)barCode.BarCodeRotation + ",";
                     switch (barCode.BarCodeType)
                     {
                         case BarcodeTypeEnum.Code128:
@@ -126,22 +127,21 @@ namespace Api.Core.Models.Etiketten
 
                     if (barCode.DrawLines){str += "+BARS,";}else{str += ",";}
 
-                    str += barCode.Height.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + ",.4,4;";
+                    str += barCode.Height.ToString(CultureInfo.InvariantCulture) + ",.4,4;";
 
                     str += barCode.Text;
-                    i.AppendLine(str);
+                    sb.AppendLine(str);
                 }
 
                 #endregion
 
                 #region add Line
 
-                var loc_Indexyl = 0;
-                for (loc_Indexyl = 0; loc_Indexyl <= phasin.Lines.Count - 1; loc_Indexyl++)
+                for (int j = 0; j <= etikett.Lines.Count - 1; j++)
                 {
-                    var l = phasin.Lines.Item(loc_Indexyl);
-                    var str = "G " + l.X.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + l.Y.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + l.Rotation.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + ";L:";
-                    str += l.Length.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + l.Width.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + ",";
+                    var l = etikett.Lines.Item(j);
+                    var str = "G " + l.X.ToString(CultureInfo.InvariantCulture) + "," + l.Y.ToString(CultureInfo.InvariantCulture) + "," + l.Rotation.ToString(CultureInfo.InvariantCulture) + ";L:";
+                    str += l.Length.ToString(CultureInfo.InvariantCulture) + "," + l.Width.ToString(CultureInfo.InvariantCulture) + ",";
                     switch (l.LineStart)
                     {
                         case LineEndEnum.arrowed:
@@ -167,22 +167,22 @@ namespace Api.Core.Models.Etiketten
                             str += "s";
                             break;
                     }
-                    i.AppendLine(str);
+                    sb.AppendLine(str);
                 }
 
                 #endregion
 
                 #region add Rectangle
 
-                for (int loc_Indexyt = 0; loc_Indexyt <= phasin.Rectangles.Count - 1; loc_Indexyt++)
+                for (int j = 0; j <= etikett.Rectangles.Count - 1; j++)
                 {
-                    var r = phasin.Rectangles.Item(loc_Indexyt);
-                    var str = "G " + r.X.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + r.Y.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + r.Angle.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + ";R:" + r.Width.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + r.Height.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + r.LineWith.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + ",";
+                    var r = etikett.Rectangles.Item(j);
+                    var str = "G " + r.X.ToString(CultureInfo.InvariantCulture) + "," + r.Y.ToString(CultureInfo.InvariantCulture) + "," + r.Angle.ToString(CultureInfo.InvariantCulture) + ";R:" + r.Width.ToString(CultureInfo.InvariantCulture) + "," + r.Height.ToString(CultureInfo.InvariantCulture) + "," + r.LineWith.ToString(CultureInfo.InvariantCulture) + ",";
                     if (r.Filled && r.Pattern == FilledPatternEnum.Solid)
-                        str += r.Height.ToString(CultureInfo.InvariantCulture).Replace(",", ".");
+                        str += r.Height.ToString(CultureInfo.InvariantCulture);
                     else if (r.Filled && r.Pattern != FilledPatternEnum.Solid)
                     {
-                        str += r.LineWith.ToString(CultureInfo.InvariantCulture).Replace(",", ".");
+                        str += r.LineWith.ToString(CultureInfo.InvariantCulture);
                         switch (r.Pattern)
                         {
                             case FilledPatternEnum.Diamond:
@@ -203,31 +203,31 @@ namespace Api.Core.Models.Etiketten
                         }
                     }
                     else
-                        str += r.LineWith.ToString(CultureInfo.InvariantCulture).Replace(",", ".");
-                    i.AppendLine(str);
+                        str += r.LineWith.ToString(CultureInfo.InvariantCulture);
+                    sb.AppendLine(str);
                 }
 
                 #endregion
 
                 #region add Circle
 
-                for (int loc_Indexyt = 0; loc_Indexyt <= phasin.Circles.Count - 1; loc_Indexyt++)
+                for (int j = 0; j <= etikett.Circles.Count - 1; j++)
                 {
-                    var c = phasin.Circles.Item(loc_Indexyt);
-                    var str = "G " + c.X.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + c.Y.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + c.Angle.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + ";C:" + c.Radius1.ToString(CultureInfo.InvariantCulture).Replace(",", ".") + "," + c.Radius2.ToString(CultureInfo.InvariantCulture).Replace(",", ".");
+                    var c = etikett.Circles.Item(j);
+                    var str = "G " + c.X.ToString(CultureInfo.InvariantCulture) + "," + c.Y.ToString(CultureInfo.InvariantCulture) + "," + c.Angle.ToString(CultureInfo.InvariantCulture) + ";C:" + c.Radius1.ToString(CultureInfo.InvariantCulture) + "," + c.Radius2.ToString(CultureInfo.InvariantCulture);
                     if (c.Filled == false)
-                        str += "," + c.LineWidth.ToString(CultureInfo.InvariantCulture).Replace(",", ".");
-                    i.AppendLine(str);
+                        str += "," + c.LineWidth.ToString(CultureInfo.InvariantCulture);
+                    sb.AppendLine(str);
                 }
 
                 #endregion
 
-                i.AppendLine("A" + phasin.Anzahl);
+                sb.AppendLine("A" + etikett.Anzahl);
 
-                i.AppendLine("");
+                sb.AppendLine("");
             }
 
-            return i.ToString();
+            return sb.ToString();
         }
     }
 }

@@ -1,10 +1,10 @@
-using System.Collections;
+using System.Collections.Generic;
 
 namespace Api.Core.Models.Etiketten.EtiObjects
 {
     public class Barcodes
     {
-        private readonly ArrayList _aList;
+        private readonly List<Barcode> _aList;
 
         public int Count => _aList.Count;
 
@@ -15,17 +15,17 @@ namespace Api.Core.Models.Etiketten.EtiObjects
             return bc;
         }
 
-        public Barcode Add(double x, double y, BarcodeRotationsEnum r, string value, BarcodeTypeEnum T, double h, bool s)
+        public Barcode Add(double x, double y, BarcodeRotationsEnum rotation, string value, BarcodeTypeEnum type, double height, bool showCodeValue)
         {
             var bc = new Barcode
             {
                 X = x,
                 Y = y,
                 Text = value,
-                BarCodeRotation = r,
-                BarCodeType = T,
-                Height = h,
-                ShowCodeValue = s
+                BarCodeRotation = rotation,
+                BarCodeType = type,
+                Height = height,
+                ShowCodeValue = showCodeValue
             };
 
             _aList.Add(bc);
@@ -34,12 +34,12 @@ namespace Api.Core.Models.Etiketten.EtiObjects
 
         public Barcode Item(int index)
         {
-            return (Barcode)_aList[index];
+            return _aList[index];
         }
 
         public Barcodes()
         {
-            _aList = new ArrayList();
+            _aList = new List<Barcode>();
         }
     }
 
@@ -77,13 +77,13 @@ namespace Api.Core.Models.Etiketten.EtiObjects
             string result;
             switch (value)
             {
-                case 1:
+                case (int)BarcodeTypeEnum.Code128:
                     result = "Code128";
                     break;
-                case 2:
+                case (int)BarcodeTypeEnum.Code39:
                     result = "Code39";
                     break;
-                case 3:
+                case (int)BarcodeTypeEnum.Code2of5i:
                     result = "Code2of5i";
                     break;
                 default:

@@ -1,14 +1,14 @@
-using System.Collections;
+using System.Collections.Generic;
 
 namespace Api.Core.Models.Etiketten.EtiObjects
 {
 public class Circles
     {
-        private readonly ArrayList _arrList;
+        private readonly List<Circle> _arrList;
 
         public Circles()
         {
-            _arrList = new ArrayList();
+            _arrList = new List<Circle>();
         }
 
         public int Count => _arrList.Count;
@@ -51,7 +51,7 @@ public class Circles
 
         public Circle Item(int index)
         {
-            return (Circle)_arrList[index];
+            return _arrList[index];
         }
     }
 

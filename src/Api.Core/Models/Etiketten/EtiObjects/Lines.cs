@@ -1,14 +1,14 @@
-using System.Collections;
+using System.Collections.Generic;
 
 namespace Api.Core.Models.Etiketten.EtiObjects
 {
     public class Lines
     {
-        private readonly ArrayList _aList;
+        private readonly List<Line> _aList;
 
         public Lines()
         {
-            _aList = new ArrayList();
+            _aList = new List<Line>();
         }
 
         public int Count => _aList.Count;
@@ -20,23 +20,23 @@ namespace Api.Core.Models.Etiketten.EtiObjects
             return l;
         }
 
-        public Line Add(double X, double Y, double Length, double Winkel, double Width)
+        public Line Add(double x, double y, double length, double winkel, double width)
         {
             var l = new Line
             {
-                X = X,
-                Y = Y,
-                Length = Length,
-                Rotation = Winkel,
-                Width = Width
+                X = x,
+                Y = y,
+                Length = length,
+                Rotation = winkel,
+                Width = width
             };
             _aList.Add(l);
             return l;
         }
 
-        public Line Item(int Index)
+        public Line Item(int index)
         {
-            return (Line)_aList[Index];
+            return _aList[index];
         }
     }
 

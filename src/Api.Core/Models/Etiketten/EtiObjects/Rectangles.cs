@@ -1,14 +1,14 @@
-using System.Collections;
+using System.Collections.Generic;
 
 namespace Api.Core.Models.Etiketten.EtiObjects
 {
     public class Rectangles
     {
-        private readonly ArrayList _aList;
+        private readonly List<Rectangle> _aList;
 
         public Rectangles()
         {
-            _aList = new ArrayList();
+            _aList = new List<Rectangle>();
         }
 
         public int Count => _aList.Count;
@@ -61,7 +61,7 @@ namespace Api.Core.Models.Etiketten.EtiObjects
 
         public Rectangle Item(int index)
         {
-            return (Rectangle)_aList[index];
+            return _aList[index];
         }
     }
 

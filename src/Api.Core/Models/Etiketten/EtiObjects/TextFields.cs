@@ -1,14 +1,14 @@
-using System.Collections;
+using System.Collections.Generic;
 
 namespace Api.Core.Models.Etiketten.EtiObjects
 {
     public class TextFields
     {
-        private readonly ArrayList _aList;
+        private readonly List<TextField> _aList;
 
         public TextFields()
         {
-            _aList = new ArrayList();
+            _aList = new List<TextField>();
         }
 
         public int Count => _aList.Count;
@@ -22,7 +22,7 @@ namespace Api.Core.Models.Etiketten.EtiObjects
 
         public TextField Item(int index)
         {
-            return (TextField)_aList[index];
+            return _aList[index];
         }
     }
 
