@@ -10,36 +10,36 @@ namespace Api.Core.Extensions.RingExtensions
     {
         public static bool HatOberflaecheEismatt(this List<ArtikelScheibeDto> scheiben)
         {
-            foreach (var oberflaeche in scheiben)
+            foreach (var scheibe in scheiben)
             {
-                if (oberflaeche.Oberflaeche == OberflaecheTyp.Eismatt) return true;
+                if (scheibe.Oberflaeche == OberflaecheTyp.Eismatt) return true;
             }
             return false;
         }
 
         public static bool HatOberflaecheSama(this List<ArtikelScheibeDto> scheiben)
         {
-            foreach (var oberflaeche in scheiben)
+            foreach (var scheibe in scheiben)
             {
-                if (oberflaeche.Oberflaeche == OberflaecheTyp.Sandmatt) return true;
+                if (scheibe.Oberflaeche == OberflaecheTyp.Sandmatt) return true;
             }
             return false;
         }
 
         public static bool HatOberflaecheGehaemmert(this List<ArtikelScheibeDto> scheiben)
         {
-            foreach (var oberflaeche in scheiben)
+            foreach (var scheibe in scheiben)
             {
-                if (oberflaeche.Oberflaeche == OberflaecheTyp.Gehaemmert) return true;
+                if (scheibe.Oberflaeche == OberflaecheTyp.Gehaemmert) return true;
             }
             return false;
         }
 
         public static bool HatOberflaecheStruktur6810(this List<ArtikelScheibeDto> scheiben)
         {
-            foreach (var oberflaeche in scheiben)
+            foreach (var scheibe in scheiben)
             {
-                if (oberflaeche.Oberflaeche == OberflaecheTyp.Struktur6810) return true;
+                if (scheibe.Oberflaeche == OberflaecheTyp.Struktur6810) return true;
             }
             return false;
         }
@@ -81,7 +81,6 @@ namespace Api.Core.Extensions.RingExtensions
 
             for (var i = 0; i < tmp.Count; i++)
             {
-                var breite = tmp[i].Breite;
                 if (i == 0)
                 {
                     uniqueScheiben.Add(new ArtikelScheibeDto
@@ -132,7 +131,6 @@ namespace Api.Core.Extensions.RingExtensions
 
             for (var i = 0; i < tmp.Count; i++)
             {
-                var breite = tmp[i].Breite;
                 if (i == 0)
                 {
                     uniqueScheiben.Add(tmp[i]);

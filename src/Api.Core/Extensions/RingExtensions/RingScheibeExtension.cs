@@ -15,7 +15,6 @@ namespace Api.Core.Extensions.RingExtensions
 
             for (var i = 0; i < scheiben.Count; i++)
             {
-                var breite = scheiben[i].Breite;
                 if (i == 0)
                 {
                     uniqueScheiben.Add(new RingScheibe
@@ -77,7 +76,6 @@ namespace Api.Core.Extensions.RingExtensions
 
             for (var i = 0; i < scheiben.Count; i++)
             {
-                var breite = scheiben[i].Breite;
                 if (i == 0)
                 {
                     uniqueScheiben.Add(new RingScheibe
@@ -122,7 +120,6 @@ namespace Api.Core.Extensions.RingExtensions
 
             for (var i = 0; i < scheiben.Count; i++)
             {
-                var breite = scheiben[i].Breite;
                 if (i == 0)
                 {
                     uniqueScheiben.Add(new RingScheibe
@@ -233,36 +230,36 @@ namespace Api.Core.Extensions.RingExtensions
 
         public static bool HatOberflaecheEismatt(this List<RingScheibe> scheiben)
         {
-            foreach (var oberflaeche in scheiben)
+            foreach (var scheibe in scheiben)
             {
-                if (oberflaeche.Oberflaeche == OberflaecheTyp.Eismatt) return true;
+                if (scheibe.Oberflaeche == OberflaecheTyp.Eismatt) return true;
             }
             return false;
         }
 
         public static bool HatOberflaecheSama(this List<RingScheibe> scheiben)
         {
-            foreach (var oberflaeche in scheiben)
+            foreach (var scheibe in scheiben)
             {
-                if (oberflaeche.Oberflaeche == OberflaecheTyp.Sandmatt) return true;
+                if (scheibe.Oberflaeche == OberflaecheTyp.Sandmatt) return true;
             }
             return false;
         }
 
         public static bool HatOberflaecheGehaemmert(this List<RingScheibe> scheiben)
         {
-            foreach (var oberflaeche in scheiben)
+            foreach (var scheibe in scheiben)
             {
-                if (oberflaeche.Oberflaeche == OberflaecheTyp.Gehaemmert) return true;
+                if (scheibe.Oberflaeche == OberflaecheTyp.Gehaemmert) return true;
             }
             return false;
         }
 
         public static bool HatOberflaecheStruktur6810(this List<RingScheibe> scheiben)
         {
-            foreach (var oberflaeche in scheiben)
+            foreach (var scheibe in scheiben)
             {
-                if (oberflaeche.Oberflaeche == OberflaecheTyp.Struktur6810) return true;
+                if (scheibe.Oberflaeche == OberflaecheTyp.Struktur6810) return true;
             }
             return false;
         }
