@@ -17,27 +17,25 @@ namespace Api.Core.Models
         /// <returns></returns>
         public static PreisBasis ParseFromInt(int value)
         {
-            PreisBasis b = new PreisBasis();
-            string result = string.Empty;
+            PreisBasis basis = new PreisBasis();
+            string ziffern = value.ToString().Trim();
 
-            result = value.ToString().Trim();
-
-            if (result.Length == 7)
+            if (ziffern.Length == 7)
             {
-                b.GoldBasis = double.Parse(result.Substring(0, 3));
-                b.PlatinBasis = double.Parse(result.Substring(3, 2));
-                b.PalladiumBasis = double.Parse(result.Substring(5, 2));
-                b.BasisId = value;
+                basis.GoldBasis = double.Parse(ziffern.Substring(0, 3));
+                basis.PlatinBasis = double.Parse(ziffern.Substring(3, 2));
+                basis.PalladiumBasis = double.Parse(ziffern.Substring(5, 2));
+                basis.BasisId = value;
             }
             else
             {
-                b.GoldBasis = double.Parse(result.Substring(0, 2));
-                b.PlatinBasis = double.Parse(result.Substring(2, 2));
-                b.PalladiumBasis = double.Parse(result.Substring(4, 2));
-                b.BasisId = value;
+                basis.GoldBasis = double.Parse(ziffern.Substring(0, 2));
+                basis.PlatinBasis = double.Parse(ziffern.Substring(2, 2));
+                basis.PalladiumBasis = double.Parse(ziffern.Substring(4, 2));
+                basis.BasisId = value;
             }
 
-            return b;
+            return basis;
         }
     }
 }

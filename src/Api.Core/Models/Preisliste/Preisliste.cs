@@ -79,7 +79,7 @@ namespace Api.Core.Models.Preisliste
             return Brillantringe.Where(b => b.ArtikelnummerProperty == artNr.Trim()).ToList();
         }
 
-        class ArtikelgruppenSortierer : System.Collections.Generic.IComparer<RingBase>
+        class ArtikelgruppenSortierer : IComparer<RingBase>
         {
             public int Compare(RingBase? x, RingBase? y)
             {
@@ -91,7 +91,7 @@ namespace Api.Core.Models.Preisliste
             }
         }
 
-        class ArtikelnummerSortierer : System.Collections.Generic.IComparer<RingBase>
+        class ArtikelnummerSortierer : IComparer<RingBase>
         {
             public int Compare(RingBase? x, RingBase? y)
             {
@@ -102,7 +102,7 @@ namespace Api.Core.Models.Preisliste
         }
 
 
-        class LegierungsSortierer : System.Collections.Generic.IComparer<RingBase>
+        class LegierungsSortierer : IComparer<RingBase>
         {
             public int Compare(RingBase? x, RingBase? y)
             {
