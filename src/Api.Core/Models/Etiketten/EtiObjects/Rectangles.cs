@@ -15,9 +15,9 @@ namespace Api.Core.Models.Etiketten.EtiObjects
 
         public Rectangle Add()
         {
-            var l = new Rectangle();
-            _aList.Add(l);
-            return l;
+            var r = new Rectangle();
+            _aList.Add(r);
+            return r;
         }
 
         public Rectangle Add(double x, double y, double ang, double width, double height, double lineWith)
