@@ -43,6 +43,7 @@ namespace Api.Core.Tests
             Assert.Contains("\"KdNr\": 4711", debitor.ToJson());
             Assert.Contains("\"Name1\": \"Juwelier Gold\"", debitor.ToJson());
             Assert.Equal("DE", new DebitorVersand { Land = "de" }.Land);
+            Assert.Null(new DebitorVersand { Land = null }.Land);
         }
 
         [Fact]
@@ -67,6 +68,7 @@ namespace Api.Core.Tests
             Assert.Equal(150.5, auswahl.Gesamtwert);
             Assert.Equal(0, new Auswahl().Gesamtwert);
             Assert.Equal(100, auftrag.GesamtWert);
+            Assert.Equal(0, new Auftrag().GesamtWert);
             Assert.Equal((6, 60.5), (smm.AnzahlGesamt, smm.WertGesamt));
             Assert.Equal(new[] { "R1", "R3" }, liste.GetPaar(1).Select(a => a.Artikelnummer));
         }

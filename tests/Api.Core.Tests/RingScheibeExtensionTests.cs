@@ -32,6 +32,7 @@ namespace Api.Core.Tests
             Assert.Equal(new[] { 3.0, 1, 1, 1, 1 }, unique.Select(s => s.Breite));
             Assert.Equal(new[] { Feingehalt.F585, Feingehalt.F585, Feingehalt.SILBER, Feingehalt.F600, Feingehalt.F950 },
                 unique.Select(s => s.Feingehalt));
+            Assert.Equal(Feingehalt.SILBER, new List<RingScheibe> { Disc(FarbeTyp.Silber, 1, Feingehalt.F900, Material.Silber) }.ToUnique()[0].Feingehalt);
         }
 
         [Fact]

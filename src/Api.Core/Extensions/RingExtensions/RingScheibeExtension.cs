@@ -10,7 +10,7 @@ namespace Api.Core.Extensions.RingExtensions
     {
         public static List<RingScheibe> ToUnique(this List<RingScheibe> scheiben)
         {
-            if (scheiben.Count == 1) return scheiben;
+            if (scheiben.Count == 1 && scheiben[0].Farbe != FarbeTyp.Silber) return scheiben;
             var uniqueScheiben = new List<RingScheibe>();
 
             for (var i = 0; i < scheiben.Count; i++)

@@ -15,7 +15,7 @@ namespace Api.Core.Models.Stammdaten
         public System.DateTime AuftragsDatum { get => _auftragsDatum; set => SetProperty(ref _auftragsDatum, value); }
         [DataMember]
         public System.Collections.Generic.List<AuftragPosition> Artikel { get => _artikel; set => SetProperty(ref _artikel, value); }
-        public double GesamtWert => Artikel.Sum((auftragsPosition) => auftragsPosition.Einzelpreis);
+        public double GesamtWert => Artikel?.Sum((auftragsPosition) => auftragsPosition.Einzelpreis) ?? 0;
     }
     
     [DataContract]

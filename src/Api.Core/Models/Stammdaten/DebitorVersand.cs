@@ -46,7 +46,7 @@ public class DebitorVersand : ModelBase
     public string Ort { get => _ort; set => SetProperty(ref _ort, value); }
  
     [DataMember]
-    public string Land { get => _land.ToUpper(); set => SetProperty(ref _land, value.ToUpper()); }
+    public string Land { get => _land?.ToUpper(); set => SetProperty(ref _land, value?.ToUpper()); }
  
     [DataMember]
     public string Strasse { get => _strasse; set => SetProperty(ref _strasse, value); }
